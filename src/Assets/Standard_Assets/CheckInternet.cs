@@ -10,11 +10,11 @@ public class CheckInternet : MonoBehaviour {
 	}
 
 	public bool CheckForInternetConnection() {
-		System.Net.WebClient i = null;
-		System.IO.Stream k = null;
+		System.Net.WebClient client = null;
+		System.IO.Stream stream = null;
 		try {
-			i = new System.Net.WebClient();
-			k = i.OpenRead("http://www.google.com");
+			client = new System.Net.WebClient();
+			stream = client.OpenRead("http://www.google.com");
 			this.internetText.text = "true";
 			}
 		catch (Exception ) {
@@ -22,8 +22,8 @@ public class CheckInternet : MonoBehaviour {
 			return false;
 		}
 		finally {
-			if (i != null) i.Dispose();
-			if (k != null) k.Dispose();
+			if (client != null) client.Dispose();
+			if (stream != null) stream.Dispose();
 		}
 		return true;
 	}
