@@ -5,10 +5,10 @@ using System;
 [Serializable]
 public class playMo : MonoBehaviour {
 	public void Start () {
-	Invoke("tae", 1);
+	Invoke("PlayAnimation", 1);
 	}
 
-	public void tae() {
+	public void PlayAnimation() {
 	print("anim");
 	this.animation.Play();
 	}
