@@ -6,10 +6,8 @@ public class MoveY : MonoBehaviour {
 	public double speed;
 
 	public void Update () {
-	var d = transform.position.y + speed * 90 * Time.deltaTime;
-
 	Vector3 pos = transform.position;
-			pos.y =(float) d;
+			pos.y = (float)(pos.y + speed * 90 * Time.deltaTime);
 			transform.position = pos;
 	}
 
